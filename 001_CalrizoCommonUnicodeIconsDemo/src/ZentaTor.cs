@@ -133,8 +133,8 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
 
         twOut.WriteLine(
             UnicodeIcons.WrapperBox(
-               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.BarGraphHorizontalWide,
-                                      UnicodeIcons.BarGraphSortingStyle.NoSorting,
+               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.HorizontalWide,
+                                      UnicodeIcons.BarGraphSortingStyle.Unsorted,
                                       "Unsorted HorizontalWide Style BarGraph",
                     new UnicodeIcons.GraphUnit( "Passing Tests", 13 ),
                     new UnicodeIcons.GraphUnit( "Failing Tests", 2 ),
@@ -145,8 +145,8 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
 
         twOut.WriteLine(
             UnicodeIcons.WrapperBox(
-               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.BarGraphHorizontalNarrow,
-                                      UnicodeIcons.BarGraphSortingStyle.SortByValue,
+               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.HorizontalNarrow,
+                                      UnicodeIcons.BarGraphSortingStyle.AmountDescending,
                                       "Sorted HorizontalNarrow Style BarGraph" ,
                     new UnicodeIcons.GraphUnit( "Middle category", 8 ),
                     new UnicodeIcons.GraphUnit( "The bottom category", 17 ),
@@ -162,8 +162,8 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
         // form.
         twOut.WriteLine(
             UnicodeIcons.WrapperBox( 2,
-               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.BarGraphVertical,
-                                      UnicodeIcons.BarGraphSortingStyle.SortAlphabetical,
+               UnicodeIcons.BarGraph( UnicodeIcons.GraphType.Vertical,
+                                      UnicodeIcons.BarGraphSortingStyle.Name,
                     new UnicodeIcons.GraphUnit( "Beta", 8 ),
                     new UnicodeIcons.GraphUnit( "Omega", 17 ),
                     new UnicodeIcons.GraphUnit( "Alpha", 13 ),
@@ -177,7 +177,7 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
 
         Console.In.ReadLine();
 
-        twOut.WriteLine( "\n\n" + UnicodeIcons.Divider( UnicodeIcons.DividerTypes.Double ) );
+        twOut.WriteLine( "\n\n" + UnicodeIcons.Divider( UnicodeIcons.DividerTypes.DOUBLE ) );
 
         twOut.WriteLine( UnicodeIcons.Notice(
         "THIS IS THE NOTICE ICON",

@@ -763,6 +763,18 @@ namespace Calrizo.Common.UnicodeIcons
 			"  |_| "
 		};
 
+		internal const string BANNER_CHARACTERS =
+			"ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789 !@#$%^&*()~`_-+={}[]|\\:;\"'<>,./?";
+
+		internal static readonly string[][] BANNER_GLYPHS = {
+			A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+			ZERO, ONE, TWO, THREE, FOUR, FIVE, SIX, SEVEN, EIGHT, NINE, SPACE,
+			EXCLAIMATION_POINT, AT, NUMBER_SIGN, DOLLAR_SIGN, PERCENT, CARRAT, AMPERSAND, ASTERISK,
+			OPEN_PARENTHESIS, CLOSE_PARENTHESIS, TILDE, LEFT_APOSTROPHE, UNDERSCORE, MINUS, PLUS, EQUALS,
+			OPEN_BRACE, CLOSE_BRACE, OPEN_BRACKET, CLOSE_BRACKET, PIPE, BACKSLASH, COLON, SEMICOLON,
+			QUOTES, APOSTROPHE, LESS_THAN, GREATER_THAN, COMMA, PERIOD, FORWARD_SLASH, QUESTION_MARK
+		};
+
 		internal static int LAST_SIZE = 0;
 
 		#endregion Fields 
@@ -1533,6 +1545,75 @@ namespace Calrizo.Common.UnicodeIcons
 		}
 
 		/// <summary>
+		/// Word-wraps the inputted message to fit in a column of the specified width. Every line but the
+		/// last of each paragraph is widened with spaces between its words so that both sides are flush.
+		/// Line breaks already in the message are kept.
+		/// </summary>
+		/// <returns>The justified string.</returns>
+		/// <param name="width">The width of the column in characters.</param>
+		/// <param name="message">Message.</param>
+		public static string JustifiedString (int width, string message)
+		{
+			if (NotActivated) {
+				nag();
+			}
+			filterString(ref message);
+			string[] paragraphs = message.Split('\n');
+			string theResult = "";
+			for (int p = 0; p < paragraphs.Length; p++) {
+				string[] words = paragraphs[p].Split(new char[] {' '}, StringSplitOptions.RemoveEmptyEntries);
+				string paragraph = "";
+				int first = 0;
+				do {
+					int last = first + 1;
+					int lineLength = (words.Length > 0) ? words[first].Length : 0;
+					while (last < words.Length && lineLength + 1 + words[last].Length <= width) {
+						lineLength += 1 + words[last].Length;
+						last++;
+					}
+					int gaps = last - first - 1;
+					int extraSpaces = (last < words.Length && gaps > 0) ? width - lineLength : 0;
+					string line = (words.Length > 0) ? words[first] : "";
+					for (int w = first + 1; w < last; w++) {
+						int gap = w - first - 1;
+						line += new string(' ', 1 + extraSpaces / gaps + ((gap < extraSpaces % gaps) ? 1 : 0)) + words[w];
+					}
+					paragraph += ((first > 0) ? NEWLINE : "") + line;
+					first = last;
+				} while (first < words.Length);
+				theResult += ((p > 0) ? NEWLINE : "") + paragraph;
+			}
+			return theResult;
+		}
+
+		/// <summary>
+		/// Draws the inputted message in big letters six rows high. Lower case letters are drawn
+		/// as upper case, and characters that have no banner glyph are left out.
+		/// </summary>
+		/// <returns>The banner.</returns>
+		/// <param name="message">Message.</param>
+		public static string Banner (string message)
+		{
+			if (NotActivated) {
+				nag();
+			}
+			string[] rows = new string[6];
+			for (int row = 0; row < rows.Length; row++) {
+				rows[row] = "";
+			}
+			foreach (char c in message.ToUpperInvariant()) {
+				int glyph = BANNER_CHARACTERS.IndexOf(c);
+				if (glyph < 0) {
+					continue;
+				}
+				for (int row = 0; row < rows.Length; row++) {
+					rows[row] += BANNER_GLYPHS[glyph][row];
+				}
+			}
+			return string.Join(NEWLINE, rows);
+		}
+
+		/// <summary>
 		/// Turns a string into a message box.
 		/// </summary>
 		/// <param name="borders">Borders.</param>
@@ -2137,6 +2218,92 @@ namespace Calrizo.Common.UnicodeIcons
 				break;
 			}
 			return theString;
+		}
+
+		private static string calendarRule (char leftChar, char middleChar, char rightChar)
+		{
+			string theRule = "" + leftChar;
+			for (int i = 0; i < 7; i++) {
+				theRule += new string(SINGLE_BORDER_HORZ, 10) + ((i < 6) ? middleChar : rightChar);
+			}
+			return theRule;
+		}
+
+		/// <summary>
+		/// Generates a calendar of the month of <c>target</c>, with its weeks starting on <c>firstDay</c>.
+		/// Small and Large calendars can mark the target day; only Large calendars show notices.
+		/// </summary>
+		/// <returns>The calendar.</returns>
+		/// <param name="specifiedSize">The size of the calendar.</param>
+		/// <param name="firstDay">The first day of each week.</param>
+		/// <param name="target">The day whose month is shown.</param>
+		/// <param name="marked">If set to <c>true</c> marks the target day.</param>
+		/// <param name="notices">Notices shown on their days of the month.</param>
+		public static string Calendar (CalendarSize specifiedSize, DayOfWeek firstDay, DateTime target, bool marked,
+		                               params CalendarNotice[] notices)
+		{
+			if (NotActivated) {
+				nag();
+			}
+			int cellWidth = 2;
+			string border = "";
+			string gap = " ";
+			if (specifiedSize == CalendarSize.Small) {
+				cellWidth = 4;
+				gap = "";
+			} else if (specifiedSize == CalendarSize.Large) {
+				cellWidth = 10;
+				border = SINGLE_BORDER_VERT.ToString();
+				gap = border;
+			}
+			int totalWidth = 7 * cellWidth + 6 * gap.Length + 2 * border.Length;
+			string title = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(target.Month)
+				+ " " + target.Year;
+			string theResult = PadSides(title, totalWidth);
+			if (specifiedSize == CalendarSize.Large) {
+				theResult += NEWLINE + calendarRule('┌', '┬', '┐');
+			}
+			theResult += NEWLINE + border;
+			for (int i = 0; i < 7; i++) {
+				theResult += weekDay(firstDay, i, specifiedSize) + ((i < 6) ? gap : border);
+			}
+			int daysInMonth = DateTime.DaysInMonth(target.Year, target.Month);
+			int day = 1 - ((int)new DateTime(target.Year, target.Month, 1).DayOfWeek - (int)firstDay + 7) % 7;
+			while (day <= daysInMonth) {
+				if (specifiedSize == CalendarSize.Large) {
+					theResult += NEWLINE + calendarRule('├', '┼', '┤');
+				}
+				string[][] cells = new string[7][];
+				int weekHeight = 1;
+				for (int i = 0; i < 7; i++, day++) {
+					string cell = "";
+					if (day >= 1 && day <= daysInMonth) {
+						cell = day.ToString().PadLeft(2);
+						if (specifiedSize != CalendarSize.Tiny) {
+							cell = (marked && day == target.Day) ? "[" + cell + "]" : " " + cell + " ";
+						}
+						for (int n = 0; specifiedSize == CalendarSize.Large && n < notices.Length; n++) {
+							if (notices[n].Target == day) {
+								cell += "\n" + JustifiedString(cellWidth, notices[n].Message);
+							}
+						}
+					}
+					filterString(ref cell);
+					cells[i] = cell.Split('\n');
+					weekHeight = Math.Max(weekHeight, cells[i].Length);
+				}
+				for (int row = 0; row < weekHeight; row++) {
+					theResult += NEWLINE + border;
+					for (int i = 0; i < 7; i++) {
+						string line = (row < cells[i].Length) ? cells[i][row] : "";
+						theResult += line.PadRight(cellWidth).Substring(0, cellWidth) + ((i < 6) ? gap : border);
+					}
+				}
+			}
+			if (specifiedSize == CalendarSize.Large) {
+				theResult += NEWLINE + calendarRule('└', '┴', '┘');
+			}
+			return theResult;
 		}
 
 		/// <include file="DocFiles/UnicodeIcons.doc.xml" path='UnicodeIcons/Methods/Method[@name="Calendar/overload:Calrizo.Common.UnicodeIcons.UnicodeIcons.Calendar"]/*'/>
