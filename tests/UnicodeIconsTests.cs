@@ -183,6 +183,26 @@ namespace CalrizoCommon.Tests {
 		}
 
 		[Fact]
+		public void WorkingIndicatorFramesReplaceEachOtherAndCycle ()
+		{
+			UnicodeIcons.WorkingIndicator indicator = new UnicodeIcons.WorkingIndicator();
+			string first = indicator.firstFrame("Busy");
+			string screen = first;
+			string frame = "";
+			for (int i = 0; i < 30; i++) {
+				frame = indicator.nextFrame();
+				screen += frame;
+				while (screen.Contains("\b")) {
+					int back = screen.IndexOf('\b');
+					screen = screen.Remove(back - 1, 2);
+				}
+				Assert.Equal(first.Length, screen.Length);
+				Assert.StartsWith("Busy:  ", screen);
+			}
+			Assert.Equal(first, screen);
+		}
+
+		[Fact]
 		public void BulletLinesIndentTheBulletAndMessage ()
 		{
 			Assert.Equal("  ♦x", UnicodeIcons.BulletLine(UnicodeIcons.BulletStyle.DIAMOND, 2, "x"));
@@ -215,10 +235,21 @@ namespace CalrizoCommon.Tests {
 		}
 
 		[Fact]
+		public void PadVerticalPutsTheTextAtCentreTopOrBottom ()
+		{
+			Assert.Equal(NL + "a" + NL + "b" + NL + NL + NL, UnicodeIcons.PadVerticalCenter(5, "a\nb"));
+			Assert.Equal("a" + NL + "b" + NL + NL + NL, UnicodeIcons.PadVerticalTop(4, "a\nb"));
+			Assert.Equal(NL + NL + "a" + NL + "b" + NL, UnicodeIcons.PadVerticalBottom(4, "a\nb"));
+			Assert.Equal("a\nb", UnicodeIcons.PadVertical(2, "a\nb"));
+		}
+
+		[Fact]
 		public void MultiLineComboJoinsColumnsLinedUp ()
 		{
 			Assert.Equal("1 ab" + NL + "2-cd" + NL + "3   " + NL,
 				UnicodeIcons.MultiLineCombo("1\n2\n3", "-", "ab\ncd"));
+			Assert.Equal("1 x" + NL + "2  " + NL + "3  " + NL + "4  " + NL,
+				UnicodeIcons.MultiLineCombo(UnicodeIcons.VerticalJustification.TOP, "1\n2\n3\n4", " ", "x"));
 		}
 
 		[Theory]
@@ -241,6 +272,18 @@ namespace CalrizoCommon.Tests {
 				UnicodeIcons.BarGraph(UnicodeIcons.GraphType.Vertical, new UnicodeIcons.GraphUnit("a", 1)));
 			Assert.Equal("  ├──┐" + NL + "a │  │" + NL + "  ├──┘",
 				UnicodeIcons.BarGraph(UnicodeIcons.BarGraphSortingStyle.Unsorted, new UnicodeIcons.GraphUnit("a", 2)));
+		}
+
+		[Fact]
+		public void AnnouncementsCentreTheTitleOverTheText ()
+		{
+			Assert.Equal("  T   " + NL + NL + "aa  bb" + NL + "c", UnicodeIcons.Announce("T", "aa bb c", 6));
+			UnicodeIcons.WrapperBox(new string('x', 100));
+			string box = UnicodeIcons.AnnouncementBox("Title", "short text");
+			UnicodeIcons.WrapperBox("y");
+			Assert.Equal(box, UnicodeIcons.AnnouncementBox("Title", "short text"));
+			Assert.Equal(
+				UnicodeIcons.WrapperBox(2, "    Title     " + NL + UnicodeIcons.WrapperBox("short text")), box);
 		}
 
 		[Fact]

@@ -1684,9 +1684,9 @@ namespace Calrizo.Common.UnicodeIcons
 		/// <param name="theAnnouncement">The announcement.</param>
 		public static string AnnouncementBox (Announcement theAnnouncement)
 		{
-			return WrapperBox(2, PadSides(theAnnouncement.Title, LAST_SIZE) + NEWLINE +
-				WrapperBox(JustifiedString(70, 
-					theAnnouncement.Text)));
+			string innerBox = WrapperBox(JustifiedString(70,
+					theAnnouncement.Text));
+			return WrapperBox(2, PadSides(theAnnouncement.Title, LAST_SIZE) + NEWLINE + innerBox);
 		}
 
 		/// <summary>
@@ -2385,10 +2385,10 @@ namespace Calrizo.Common.UnicodeIcons
 			theOriginalString = "";
 			switch (justification) {
 			case VerticalJustification.TOP:
-				numberTop = totalRows - theLines.Length;
+				numberTop = 0;
 				break;
 			case VerticalJustification.BOTTOM:
-				numberTop = 0;
+				numberTop = totalRows - theLines.Length;
 				break;
 			case VerticalJustification.CENTER:
 			default:
@@ -2514,7 +2514,7 @@ namespace Calrizo.Common.UnicodeIcons
 				if (step > frames.Length - 1) {
 					step = 0;
 				}
-				return ERASER + frames[step++];
+				return new string(ERASER_CHARACTER, frames[step].Length) + frames[step++];
 			}
 		}
 
