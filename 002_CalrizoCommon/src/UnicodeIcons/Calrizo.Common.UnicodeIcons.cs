@@ -1597,10 +1597,7 @@ namespace Calrizo.Common.UnicodeIcons
 			if (NotActivated) {
 				nag();
 			}
-			string[] rows = new string[6];
-			for (int row = 0; row < rows.Length; row++) {
-				rows[row] = "";
-			}
+			string[] rows = { "", "", "", "", "", "" };
 			foreach (char c in message.ToUpperInvariant()) {
 				int glyph = BANNER_CHARACTERS.IndexOf(c);
 				if (glyph < 0) {
@@ -1684,8 +1681,7 @@ namespace Calrizo.Common.UnicodeIcons
 		/// <param name="theAnnouncement">The announcement.</param>
 		public static string AnnouncementBox (Announcement theAnnouncement)
 		{
-			string innerBox = WrapperBox(JustifiedString(70,
-					theAnnouncement.Text));
+			string innerBox = WrapperBox(JustifiedString(70, theAnnouncement.Text));
 			return WrapperBox(2, PadSides(theAnnouncement.Title, LAST_SIZE) + NEWLINE + innerBox);
 		}
 
