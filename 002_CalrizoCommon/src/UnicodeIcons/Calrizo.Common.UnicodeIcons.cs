@@ -2257,7 +2257,7 @@ namespace Calrizo.Common.UnicodeIcons
 				+ " " + target.Year;
 			string theResult = PadSides(title, totalWidth);
 			if (specifiedSize == CalendarSize.Large) {
-				theResult += NEWLINE + calendarRule('┌', '┬', '┐');
+				theResult += NEWLINE + calendarRule(SINGLE_BORDER_TOPLEFT, '┬', SINGLE_BORDER_TOPRIGHT);
 			}
 			theResult += NEWLINE + border;
 			for (int i = 0; i < 7; i++) {
@@ -2297,7 +2297,7 @@ namespace Calrizo.Common.UnicodeIcons
 				}
 			}
 			if (specifiedSize == CalendarSize.Large) {
-				theResult += NEWLINE + calendarRule('└', '┴', '┘');
+				theResult += NEWLINE + calendarRule(SINGLE_BORDER_BOTTOMLEFT, '┴', SINGLE_BORDER_BOTTOMRIGHT);
 			}
 			return theResult;
 		}
