@@ -175,7 +175,7 @@ namespace CalrizoCommon.Tests {
 		[Theory]
 		[InlineData(50, 24, 25, "50%")]
 		[InlineData(150, 49, 0, "100%")]
-		[InlineData(-5, 0, 50, "0%")]
+		[InlineData(-5, 0, 49, "0%")]
 		public void ProgressIndicatorFillsToThePercentage (int percentage, int filled, int empty, string label)
 		{
 			Assert.Equal("\r[" + new string('▓', filled) + "█" + new string('░', empty) + "] " + label,
@@ -221,6 +221,13 @@ namespace CalrizoCommon.Tests {
 			numbers.Back();
 			numbers.Back();
 			Assert.Equal("   2. c", numbers.AddLine("c"));
+			numbers.Indent();
+			Assert.Equal("        1. e", numbers.AddLine("e"));
+			numbers.Indent();
+			numbers.Indent();
+			Assert.Equal("                  1. f", numbers.AddLine("f"));
+			numbers.Back();
+			Assert.Equal("             1. g", numbers.AddLine("g"));
 			UnicodeIcons.Outliner bullets = new UnicodeIcons.Outliner();
 			bullets.Indent();
 			Assert.Equal("     ° d", bullets.AddLine("d"));
@@ -250,6 +257,7 @@ namespace CalrizoCommon.Tests {
 				UnicodeIcons.MultiLineCombo("1\n2\n3", "-", "ab\ncd"));
 			Assert.Equal("1 x" + NL + "2  " + NL + "3  " + NL + "4  " + NL,
 				UnicodeIcons.MultiLineCombo(UnicodeIcons.VerticalJustification.TOP, "1\n2\n3\n4", " ", "x"));
+			Assert.Equal("abX" + NL + "c Y" + NL, UnicodeIcons.MultiLineCombo("ab\nc", "X\nY"));
 		}
 
 		[Theory]

@@ -825,7 +825,7 @@ namespace Calrizo.Common.UnicodeIcons
 				progress = 1;
 			}
 			int separatorLocation = (int)Math.Round(size * progress);
-			int numberOfEmptyChars = size - separatorLocation;
+			int numberOfEmptyChars = Math.Min(size - separatorLocation, size - 1);
 			int numberOfFilledChars = size - numberOfEmptyChars - 1;
 			string theResult = "";
 			theResult += '[';
@@ -1883,7 +1883,7 @@ namespace Calrizo.Common.UnicodeIcons
 		/// <param name="announcements">Announcements.</param>
 		public static string DividerBox (bool sortAnnouncements, params Announcement[] announcements)
 		{
-			int columnWidth = (int)((AssumedSize - announcements.Length)/(announcements.Length));
+			int columnWidth = (int)((AssumedSize - announcements.Length)/Math.Max(announcements.Length, 1));
 			return DividerBox(columnWidth, sortAnnouncements, announcements);
 		}
 
@@ -2449,6 +2449,7 @@ namespace Calrizo.Common.UnicodeIcons
 			string super = "";
 			int maxLines = 0;
 			string[][] stringArrays = new string[stringsToCombine.Length][];
+			int[] widths = new int[stringsToCombine.Length];
 			for (int i = 0; i < stringsToCombine.Length; i++) {
 				filterString(ref stringsToCombine[i]);
 				stringArrays[i] = stringsToCombine[i].Split('\n');
@@ -2461,10 +2462,13 @@ namespace Calrizo.Common.UnicodeIcons
 				result = PadVertical(justification, true, maxLines, stringsToCombine[i]);
 				filterString(ref result);
 				stringArrays[i] = result.Split('\n');
+				foreach (string line in stringArrays[i]) {
+					widths[i] = Math.Max(widths[i], line.Length);
+				}
 			}
 			for (int i = 0; i < maxLines; i++) {
 				for (int j = 0; j < stringArrays.Length; j++) {
-					super += stringArrays[j][i];
+					super += stringArrays[j][i].PadRight(widths[j]);
 				}
 				super += NEWLINE;
 			}
@@ -2576,8 +2580,14 @@ namespace Calrizo.Common.UnicodeIcons
 						bullet = bullet.PadLeft(5, ' ');
 						outlineNumbers[indent] = (int)outlineNumbers[indent] + 1;
 					} catch {
+						while (outlineNumbers.Count < indent) {
+							outlineNumbers.Add((int) 1);
+						}
 						outlineNumbers.Insert(indent, (int) 2);
 						bullet = "   1.";
+					}
+					if (outlineNumbers.Count > indent + 1) {
+						outlineNumbers.RemoveRange(indent + 1, outlineNumbers.Count - indent - 1);
 					}
 				}
 				return BulletLine(bullet, indent * 5, ' ' + message);
