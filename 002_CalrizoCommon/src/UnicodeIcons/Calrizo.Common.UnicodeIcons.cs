@@ -1883,7 +1883,7 @@ namespace Calrizo.Common.UnicodeIcons
 		/// <param name="announcements">Announcements.</param>
 		public static string DividerBox (bool sortAnnouncements, params Announcement[] announcements)
 		{
-			int columnWidth = (int)((AssumedSize - announcements.Length)/Math.Max(announcements.Length, 1));
+			int columnWidth = (AssumedSize - announcements.Length)/Math.Max(announcements.Length, 1);
 			return DividerBox(columnWidth, sortAnnouncements, announcements);
 		}
 
@@ -1941,7 +1941,7 @@ namespace Calrizo.Common.UnicodeIcons
 			if (originalString.Length >= totalSize) {
 				return originalString;
 			}
-			string padString = new string(paddingChar, (int)((totalSize - originalString.Length)/2));
+			string padString = new string(paddingChar, (totalSize - originalString.Length)/2);
 			string superString = padString + originalString + padString;
 			return superString.PadRight(totalSize, paddingChar);
 		}
@@ -2377,7 +2377,7 @@ namespace Calrizo.Common.UnicodeIcons
 				}
 				where = new string(' ', biggestLine) + NEWLINE;
 			}
-			int numberTop = (int)((totalRows - theLines.Length)/2);
+			int numberTop = (totalRows - theLines.Length)/2;
 			theOriginalString = "";
 			switch (justification) {
 			case VerticalJustification.TOP:
@@ -2388,7 +2388,7 @@ namespace Calrizo.Common.UnicodeIcons
 				break;
 			case VerticalJustification.CENTER:
 			default:
-				numberTop = (int)((totalRows - theLines.Length)/2);
+				numberTop = (totalRows - theLines.Length)/2;
 				break;
 			}
 			int i2 = numberTop;
@@ -2576,14 +2576,14 @@ namespace Calrizo.Common.UnicodeIcons
 				string bullet = Degree.ToString();
 				if (style == NUMBERS) {
 					try {
-						bullet = ((int)outlineNumbers[indent]).ToString() + '.';
+						bullet = outlineNumbers[indent].ToString() + '.';
 						bullet = bullet.PadLeft(5, ' ');
 						outlineNumbers[indent] = (int)outlineNumbers[indent] + 1;
 					} catch {
 						while (outlineNumbers.Count < indent) {
-							outlineNumbers.Add((int) 1);
+							outlineNumbers.Add(1);
 						}
-						outlineNumbers.Insert(indent, (int) 2);
+						outlineNumbers.Insert(indent, 2);
 						bullet = "   1.";
 					}
 					if (outlineNumbers.Count > indent + 1) {
