@@ -827,8 +827,7 @@ namespace Calrizo.Common.UnicodeIcons
 			int separatorLocation = (int)Math.Round(size * progress);
 			int numberOfEmptyChars = Math.Min(size - separatorLocation, size - 1);
 			int numberOfFilledChars = size - numberOfEmptyChars - 1;
-			string theResult = "";
-			theResult += '[';
+			string theResult = "[";
 			for (int i = 0; i < numberOfFilledChars; i++) {
 				theResult += FILLED_CHARACTER;
 			}
@@ -1905,10 +1904,9 @@ namespace Calrizo.Common.UnicodeIcons
 		/// <param name="text">Text.</param>
 		public static string DividerBox (string title, string text)
 		{
-			Announcement[] anns = new Announcement[1] {
+			return DividerBox(new Announcement[1] {
 				new Announcement(title, text)
-			};
-			return DividerBox(anns);
+			});
 		}
 
 		/// <summary>
@@ -2377,7 +2375,7 @@ namespace Calrizo.Common.UnicodeIcons
 				}
 				where = new string(' ', biggestLine) + NEWLINE;
 			}
-			int numberTop = (totalRows - theLines.Length)/2;
+			int numberTop;
 			theOriginalString = "";
 			switch (justification) {
 			case VerticalJustification.TOP:
@@ -2391,16 +2389,14 @@ namespace Calrizo.Common.UnicodeIcons
 				numberTop = (totalRows - theLines.Length)/2;
 				break;
 			}
-			int i2 = numberTop;
-			for (int i = 0; i < i2; i++) {
+			for (int i = 0; i < numberTop; i++) {
 				theOriginalString += where;
 			}
 			for (int i = 0; i < theLines.Length; i++) {
 				theOriginalString += theLines[i] + NEWLINE;
 				numberTop++;
 			}
-			i2 = numberTop;
-			for (; i2 < totalRows; i2++) {
+			for (int i = numberTop; i < totalRows; i++) {
 				theOriginalString += where;
 			}
 			return theOriginalString;
@@ -2458,8 +2454,7 @@ namespace Calrizo.Common.UnicodeIcons
 				}
 			}
 			for (int i = 0; i < stringArrays.Length; i++) {
-				string result;
-				result = PadVertical(justification, true, maxLines, stringsToCombine[i]);
+				string result = PadVertical(justification, true, maxLines, stringsToCombine[i]);
 				filterString(ref result);
 				stringArrays[i] = result.Split('\n');
 				foreach (string line in stringArrays[i]) {
