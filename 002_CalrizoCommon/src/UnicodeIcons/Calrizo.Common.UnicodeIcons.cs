@@ -1819,17 +1819,17 @@ namespace Calrizo.Common.UnicodeIcons
 			}
 			int longestColumn = 0;
 			for (int i = 0; i < announcements.Length; i++) {
-				string[] theWords = announcements[i].Text.Split('\n');
-				if (longestColumn < theWords.Length) {
-					longestColumn = theWords.Length;
+				string[] theLines = announcements[i].Text.Split('\n');
+				if (longestColumn < theLines.Length) {
+					longestColumn = theLines.Length;
 				}
 			}
 			string[,] resultRows = new string[announcements.Length, longestColumn];
 			for (int i = 0; i < announcements.Length; i++) {
-				string[] theWords = announcements[i].Text.Split('\n');
+				string[] theLines = announcements[i].Text.Split('\n');
 				for (int j = 0; j < longestColumn; j++) {
-					if (j < theWords.Length) {
-						resultRows[i, j] = theWords[j].PadRight(columnWidth);
+					if (j < theLines.Length) {
+						resultRows[i, j] = theLines[j].PadRight(columnWidth);
 					} else {
 						resultRows[i, j] = new string(' ', columnWidth);
 					}
@@ -2365,7 +2365,7 @@ namespace Calrizo.Common.UnicodeIcons
 			if (totalRows <= theLines.Length) {
 				return theOriginalString;
 			}
-			string where = NEWLINE;
+			string paddingRow = NEWLINE;
 			if (addHorizontalSpaces) {
 				int biggestLine = 0;
 				for (int i = 0; i < theLines.Length; i++) {
@@ -2373,7 +2373,7 @@ namespace Calrizo.Common.UnicodeIcons
 						biggestLine = theLines[i].Length;
 					}
 				}
-				where = new string(' ', biggestLine) + NEWLINE;
+				paddingRow = new string(' ', biggestLine) + NEWLINE;
 			}
 			int numberTop;
 			theOriginalString = "";
@@ -2390,14 +2390,14 @@ namespace Calrizo.Common.UnicodeIcons
 				break;
 			}
 			for (int i = 0; i < numberTop; i++) {
-				theOriginalString += where;
+				theOriginalString += paddingRow;
 			}
 			for (int i = 0; i < theLines.Length; i++) {
 				theOriginalString += theLines[i] + NEWLINE;
 				numberTop++;
 			}
 			for (int i = numberTop; i < totalRows; i++) {
-				theOriginalString += where;
+				theOriginalString += paddingRow;
 			}
 			return theOriginalString;
 		}
