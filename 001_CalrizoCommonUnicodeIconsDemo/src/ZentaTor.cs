@@ -307,7 +307,7 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
 
 	// Only the constructor argument differs between this outliner and the next one, and their
 	// first lines say which style each shows.
-	UnicodeIcons.Outliner ol1 = new UnicodeIcons.Outliner( 9 );
+	UnicodeIcons.Outliner ol1 = new UnicodeIcons.Outliner( UnicodeIcons.Outliner.NUMBERS );
 	twOut.WriteLine( ol1.AddLine( "This Outliner uses Numbers" ) );
 	  // Each block goes one level deeper with Indent and comes back one with Back. This outliner
 	  // ends two levels below its title and is not used again.
@@ -345,7 +345,7 @@ namespace Calrizo.Common.UnicodeIcons.Demo {
 
 	twOut.WriteLine();
 
-	UnicodeIcons.Outliner ol2 = new UnicodeIcons.Outliner( 7 );
+	UnicodeIcons.Outliner ol2 = new UnicodeIcons.Outliner( UnicodeIcons.Outliner.BULLETS );
 	twOut.WriteLine( ol2.AddLine( "This Outliner uses Bullets" ) );
 	  ol2.Indent();
 	twOut.WriteLine( ol2.AddLine( "Heading" ) );
