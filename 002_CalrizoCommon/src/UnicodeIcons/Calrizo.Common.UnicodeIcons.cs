@@ -1985,7 +1985,7 @@ namespace Calrizo.Common.UnicodeIcons
 				} catch {
 					return 1;
 				}
-				if ((SortPriority == BarGraphSortingStyle.Name)) {
+				if (SortPriority == BarGraphSortingStyle.Name) {
 					if (Name.CompareTo(gu2.Name) > 0) {
 						return 1;
 					} else if (Name.CompareTo(gu2.Name) < 0) {
